@@ -15,6 +15,9 @@ check "IPO link" "$T?sStatus=s&sIPOCode=TCS01" 'href="frmTransactionBook.aspx?sI
 check "bond link" "$T?sStatus=s&sBondCode=B7" 'href="frmBondTransactionBook.aspx?sBondCode=B7"'
 check "both codes" "$T?sStatus=s&sIPOCode=I1&sBondCode=B1" 'href="frmTransactionBook.aspx?sIPOCode=I1"'
 check "no query" "$T" 'class="lnkTxtB">Transaction Book</a>'
+check "jQuery" JS/jquery-1.5.1.js 'jQuery JavaScript Library'
+check "constants" JS/IPOConstants.js '// Constants'
+check "styles" CSS/styles.css '.lnkTxtB'
 kill $P
 wait $P
 echo "$pass passed, $fail failed"

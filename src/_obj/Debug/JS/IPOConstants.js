@@ -1,0 +1,1 @@
+// Constants of the IPO screens; this page uses none of them.
