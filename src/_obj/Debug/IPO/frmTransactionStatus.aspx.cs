@@ -20,12 +20,12 @@ public class IPO_frmTransactionStatus : FT.BasePage
             lblIPOStatus.Text = Server.HtmlEncode(sStatus);
             if (Request.QueryString["sIPOCode"] != null)
             {
-                hlnkTransactionBook.NavigateUrl = "frmTransactionBook.aspx?sIPOCode=" + Request.QueryString["sIPOCode"].ToString();
+                hlnkTransactionBook.NavigateUrl = "frmTransactionBook.aspx?sIPOCode=" + Request.QueryString["sIPOCode"];
                 return;
             }
             if (Request.QueryString["sBondCode"] != null)
             {
-                hlnkTransactionBook.NavigateUrl = "frmBondTransactionBook.aspx?sBondCode=" + Request.QueryString["sBondCode"].ToString();
+                hlnkTransactionBook.NavigateUrl = "frmBondTransactionBook.aspx?sBondCode=" + Request.QueryString["sBondCode"];
             }
         }
     }
